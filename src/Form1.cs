@@ -56,7 +56,7 @@ namespace TileSplitter
                     for (x = 0; x <= col - 1; x++)
                     {
                         g.DrawImage(tilesheet, sourceRect, destRect, GraphicsUnit.Pixel);
-                        targetFileName = txtSave.Text + @"\" + sourceFileName + (y).ToString("00") + (x).ToString("00") + ".png";
+                        targetFileName = Path.Combine(txtSave.Text, sourceFileName + (y).ToString("00") + (x).ToString("00") + ".png");
 
                         target.Save(targetFileName, ImageFormat.Png);
                         g.Clear(Color.Transparent);
