@@ -25,7 +25,7 @@ namespace TileSplitter
             int tw = tilesheet.Size.Width;
             int th = tilesheet.Size.Height;
 
-            int total = (int)Math.Round((double)tw / w * ((double)th / h));
+            int total = (int)Math.Round((double)tw / w) * (int)Math.Round((double)th / h);
 
             ProgressBar1.Maximum = total;
             ProgressBar1.Step = 1;
@@ -70,7 +70,10 @@ namespace TileSplitter
                 }
             }
 
-            MessageBox.Show("Split complete !" + Interaction.IIf(true, 0, 0));
+            tilesheet.Dispose();
+            target.Dispose();
+
+            MessageBox.Show("Split complete !");
         }
 
         private Bitmap LoadUnlocked(string file_name)
@@ -82,7 +85,7 @@ namespace TileSplitter
                 Bitmap bm2 = new Bitmap(bm1.Width, bm1.Height);
                 using (Graphics gr = Graphics.FromImage(bm2))
                 {
-                    gr.DrawImage(bm1, 0, 0);
+                    gr.DrawImage(bm1, 0, 0, bm1.Width, bm1.Height);
                 }
 
                 // Return the new bitmap.
@@ -102,6 +105,7 @@ namespace TileSplitter
                 txtFile.Text = OpenFileDialog1.FileName;
                 Bitmap tilesheet = LoadUnlocked(txtFile.Text);
 
+                PictureBox1.Image?.Dispose();
                 PictureBox1.Image = tilesheet;
 
                 btn_Save.Enabled = true;

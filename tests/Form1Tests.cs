@@ -130,6 +130,12 @@ namespace TileSplitter.Tests
                 }
             }
             Assert.Equal(form.ProgressBar1.Maximum, form.ProgressBar1.Value);
+
+            // 128 / 48 rounds to 3 columns: the progress bar counts the 6 tiles cut and the split runs to its end.
+            form.txtWidth.Value = 48;
+            Answer(form.btn_Split, "OK");
+            Assert.Equal(6, form.ProgressBar1.Maximum);
+            Assert.Equal(6, form.ProgressBar1.Value);
         }
     }
 }
