@@ -38,24 +38,24 @@ namespace TileSplitter
             Color AlphaMakerColor = tilesheet.GetPixel(1, 1);
             tilesheet.MakeTransparent(AlphaMakerColor);
 
-            Rectangle sourceRect = new Rectangle(0, 0, w, h);
+            Rectangle destRect = new Rectangle(0, 0, w, h);
 
             using (Graphics g = Graphics.FromImage(target))
             {
                 int row = (int)Math.Round((double)tilesheet.Height / (double)h);
                 int col = (int)Math.Round((double)tilesheet.Width / (double)w);
 
-                Rectangle destRect = new Rectangle(0, 0, w, h);
+                Rectangle sourceRect = new Rectangle(0, 0, w, h);
 
                 int y;
                 for (y = 0; y <= row - 1; y++)
                 {
-                    destRect.X = 0;
+                    sourceRect.X = 0;
 
                     int x;
                     for (x = 0; x <= col - 1; x++)
                     {
-                        g.DrawImage(tilesheet, sourceRect, destRect, GraphicsUnit.Pixel);
+                        g.DrawImage(tilesheet, destRect, sourceRect, GraphicsUnit.Pixel);
                         targetFileName = Path.Combine(txtSave.Text, sourceFileName + (y).ToString("00") + (x).ToString("00") + ".png");
 
                         target.Save(targetFileName, ImageFormat.Png);
@@ -63,10 +63,10 @@ namespace TileSplitter
 
                         ProgressBar1.Value += ProgressBar1.Step;
 
-                        destRect.X += w;
+                        sourceRect.X += w;
                     }
 
-                    destRect.Y += h;
+                    sourceRect.Y += h;
                 }
             }
 
