@@ -42,21 +42,19 @@ namespace TileSplitter
 
             using (Graphics g = Graphics.FromImage(target))
             {
-                int row = (int)Math.Round((double)tilesheet.Height / (double)h);
-                int col = (int)Math.Round((double)tilesheet.Width / (double)w);
+                int row = (int)Math.Round((double)tilesheet.Height / h);
+                int col = (int)Math.Round((double)tilesheet.Width / w);
 
                 Rectangle sourceRect = new Rectangle(0, 0, w, h);
 
-                int y;
-                for (y = 0; y <= row - 1; y++)
+                for (int y = 0; y < row; y++)
                 {
                     sourceRect.X = 0;
 
-                    int x;
-                    for (x = 0; x <= col - 1; x++)
+                    for (int x = 0; x < col; x++)
                     {
                         g.DrawImage(tilesheet, destRect, sourceRect, GraphicsUnit.Pixel);
-                        targetFileName = Path.Combine(txtSave.Text, sourceFileName + (y).ToString("00") + (x).ToString("00") + ".png");
+                        targetFileName = Path.Combine(txtSave.Text, sourceFileName + y.ToString("00") + x.ToString("00") + ".png");
 
                         target.Save(targetFileName, ImageFormat.Png);
                         g.Clear(Color.Transparent);
